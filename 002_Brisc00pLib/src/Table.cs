@@ -45,7 +45,7 @@ namespace Brisc00pLib
         {
             get 
             {
-                return GetTeam( OperationContext.Current.GetCallbackChannel<IPlayer>()).Points;
+                return GetTeam(GetCaller()).Points;
             }
         }
 
@@ -55,24 +55,24 @@ namespace Brisc00pLib
         {
             string[] tmp = new string[4];
 
-            IPlayer me = OperationContext.Current.GetCallbackChannel<IPlayer>();    
-            int myidx = _attached.IndexOf(me);
+            IPlayer me = GetCaller();    
+            int myidx = _attached.FindIndex(p => p == me);
 
             // idx q partner
             // di quel canino
             if (mate >= myidx)
                 ++mate;
 
-            tmp[0] = _nicks[_attached.IndexOf(me)];
+            tmp[0] = _nicks[myidx];
             tmp[2] = _nicks[mate];
             // metto a null i nickname scelti !! 
-            _nicks[_attached.IndexOf(me)] = null;
+            _nicks[myidx] = null;
             _nicks[mate] = null;   // cannino del chiamante
             // attached è l'indice VERO dello specifico compagno scelto
             IPlayer partner = _attached[mate];
             _teams[0].Add(me);
             _teams[0].Add(partner);
-            _teams[1].AddRange(_attached.Except(_teams[0]));
+            _teams[1].AddRange(_attached.Where(p => p != me && p != partner));
 
             for (int i = 0; i < 4; i++)
             {
@@ -90,6 +90,13 @@ namespace Brisc00pLib
 
             StartBG bg = new StartBG(StartItUp);
             bg.BeginInvoke(null, null);
+        }
+
+        // Mono passa un nuovo proxy di callback a ogni chiamata: si ritrova quello attaccato dalla sessione
+        private IPlayer GetCaller()
+        {
+            var ch = OperationContext.Current.GetCallbackChannel<IPlayer>();
+            return _attached.FirstOrDefault(p => ((IContextChannel)p).SessionId == OperationContext.Current.SessionId) ?? ch;
         }
 
         private void InstantiateTeams()
@@ -128,7 +135,7 @@ namespace Brisc00pLib
 
         private Team GetTeam(IPlayer ip)
         {
-            return _teams.FirstOrDefault(t => t.Contains(ip));
+            return _teams.FirstOrDefault(t => t.Exists(p => p == ip));
         }
 
         private void AddToAll(Card c, int whoPlayedThis)
@@ -148,10 +155,9 @@ namespace Brisc00pLib
         {
             try
             {
-                var ch =
-                OperationContext.Current.GetCallbackChannel<IPlayer>();
+                var ch = GetCaller();
 
-                if(!_attached.Contains(ch))
+                if(!_attached.Exists(p => p == ch))
                 {
                     _attached.Add(ch);
                     Console.WriteLine("Un player si e' atttacchato");
@@ -311,7 +317,7 @@ namespace Brisc00pLib
         public void SendMessage(string message)
         {
             // client = mittente
-            var chi = OperationContext.Current.GetCallbackChannel<IPlayer>();
+            var chi = GetCaller();
             foreach(var i in _clients)
             {
                 if(((ICommunicationObject)i).State == CommunicationState.Opened && i != chi)
