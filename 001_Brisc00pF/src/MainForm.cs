@@ -20,6 +20,7 @@ namespace Brisc00pF
         private List<string> _nicks;
         private int _mySeat;
         private bool _myTurn;
+        private volatile bool _flushing;
         private CardedPBox[] _hand;
         private CardedPBox[] _onTable;
         private Label[] _seats;
@@ -112,7 +113,8 @@ namespace Brisc00pF
         internal void pbMano_Click(object sender, EventArgs e)
         {
             CardedPBox box = (CardedPBox)sender;
-            if (!_myTurn || box.Card == null)
+            // la mano nuova si gioca solo a tavolo pulito
+            if (!_myTurn || _flushing || box.Card == null)
                 return;
             _myTurn = false;
             lblTurno.Text = "";
@@ -137,6 +139,7 @@ namespace Brisc00pF
             barb b = new barb();
             b.seconds = secs;
             b.cupla = currentPlayer;
+            _flushing = true;
             new Thread(Flush) { IsBackground = true }.Start(b);
         }
 
@@ -150,6 +153,7 @@ namespace Brisc00pF
                 foreach (var box in _onTable)
                     box.Card = null;
                 lblPrende.Text = "Ha preso: " + _nicks[b.cupla];
+                _flushing = false;
             }));
         }
 

@@ -287,6 +287,10 @@ namespace Brisc00pLib
         {
             Thread.Sleep(1000);
 
+            // la briscola si pesca prima di avvisare i giocatori, che pescano subito dal mazzo
+            _brisc00la = DrawCard();
+            Console.WriteLine("La briscola e' {0}", _brisc00la.ToString());
+
             for (int i = 0; i < _clients.Count; i++)
             {
                 var ip = _clients[i];
@@ -295,23 +299,24 @@ namespace Brisc00pLib
                     ip.MatchStarted(_nicks,i);
                 }
             }
-
-            _brisc00la = DrawCard();
-            Console.WriteLine("La briscola e' {0}", _brisc00la.ToString());
         }
 
         public Card DrawCard()
         {
-            if(_mazzo.Count > 0)
+            // Mono non serializza le chiamate dei giocatori: si pesca uno alla volta
+            lock (_mazzo)
             {
-                Random rnd = new Random();
-                int index = rnd.Next(0, _mazzo.Count);
-                Card c = _mazzo[index];
-                _mazzo.RemoveAt(index);
-                return c;
+                if(_mazzo.Count > 0)
+                {
+                    Random rnd = new Random();
+                    int index = rnd.Next(0, _mazzo.Count);
+                    Card c = _mazzo[index];
+                    _mazzo.RemoveAt(index);
+                    return c;
+                }
+                else
+                    return _brisc00la;
             }
-            else
-                return _brisc00la;
         }
 
         public void SendMessage(string message)
