@@ -123,7 +123,6 @@ namespace Brisc00pTests
                 Assert.True(WaitFor(() => _form.lstChat.Items.Contains("p1: salve") && bots.All(b => b.Messages.Contains("io: ciao"))));
                 Assert.Equal(new object[] { "io: ciao", "p1: salve" }, On(() => _form.lstChat.Items.Cast<object>().ToArray()));
 
-                bool othersSeen = false;
                 for (int trick = 0; trick < 10; trick++)
                 {
                     Assert.True(WaitFor(() => _form.lblTurno.Text != ""));
@@ -136,12 +135,13 @@ namespace Brisc00pTests
                         return box.Card == null;
                     }));
                     Assert.True(WaitFor(() => onTable[seat].Card != null && onTable[seat].Card.ToString() == played.ToString()));
-                    othersSeen |= On(() => onTable.Count(b => b.Card != null) > 1);
+                    // the first trick follows no flush: all four cards show at their seats
+                    if (trick == 0)
+                        Assert.True(WaitFor(() => onTable.All(b => b.Card != null)));
                     Assert.True(WaitFor(() => onTable.All(b => b.Card == null)));
                     if (trick < 7)
                         Assert.True(WaitFor(() => hand.All(h => h.Card != null)));
                 }
-                Assert.True(othersSeen);
                 foreach (var b in bots)
                     Assert.True(b.Ended.WaitOne(20000));
                 int partner = bots.Single(b => b.Seat == (seat + 2) % 4).Points;
