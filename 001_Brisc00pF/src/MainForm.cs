@@ -18,7 +18,6 @@ namespace Brisc00pF
         private ITable _table;
         private string _nick;
         private List<string> _nicks;
-        private int _mySeat;
         private bool _myTurn;
         private volatile bool _flushing;
         private CardedPBox[] _hand;
@@ -85,7 +84,6 @@ namespace Brisc00pF
             BeginInvoke((Action)(() =>
             {
                 _nicks = nickPlayer;
-                _mySeat = i;
                 for (int s = 0; s < 4; s++)
                     _seats[s].Text = nickPlayer[s] + (s == i ? " (tu)" : "");
                 foreach (var box in _hand)
@@ -94,7 +92,7 @@ namespace Brisc00pF
                 pbBriscola.Flipped = false;
                 lblStato.Text = "Partita iniziata";
                 // il primo turno non arriva con ItsYourTurn
-                if (_table.CurrentPlayer == _mySeat)
+                if (_table.CurrentPlayer == i)
                     SetMyTurn();
             }));
         }
