@@ -95,8 +95,8 @@ namespace Brisc00pLib
         // Mono passa un nuovo proxy di callback a ogni chiamata: si ritrova quello attaccato dalla sessione
         private IPlayer GetCaller()
         {
-            var ch = OperationContext.Current.GetCallbackChannel<IPlayer>();
-            return _attached.FirstOrDefault(p => ((IContextChannel)p).SessionId == OperationContext.Current.SessionId) ?? ch;
+            return _attached.FirstOrDefault(p => ((IContextChannel)p).SessionId == OperationContext.Current.SessionId)
+                ?? OperationContext.Current.GetCallbackChannel<IPlayer>();
         }
 
         private void InstantiateTeams()
