@@ -69,6 +69,9 @@ namespace Brisc00pTests
             box.Flipped = false;
             Assert.NotNull(box.Image);
             Assert.NotSame(box.HidingImage, box.Image);
+
+            // a box made with its card shows that card's face
+            Assert.NotNull(new CardedPBox(new Card(Tipo.Coppe, 3)).Image);
         }
 
         [Fact]

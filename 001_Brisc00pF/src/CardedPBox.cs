@@ -25,7 +25,7 @@ namespace Brisc00pF
 
         public CardedPBox(Card c) : this()
         {
-            _card = c;
+            Card = c;
         }
 
         public Card Card

@@ -223,7 +223,10 @@ namespace Brisc00pLib
                 if (_currentTurn < 8)
                     EveryBodyGetACard(_currentPlayer);
                 if (_currentTurn == 10)
+                {
                     EndMatch();
+                    return;
+                }
             }
 
             _clients[_currentPlayer].ItsYourTurn();
