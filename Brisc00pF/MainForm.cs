@@ -134,23 +134,23 @@ namespace Brisc00pF
 
         public void FlushCards(int secs, int currentPlayer)
         {
-            barb b = new barb();
-            b.seconds = secs;
-            b.cupla = currentPlayer;
+            FlushArgs args = new FlushArgs();
+            args.seconds = secs;
+            args.currentPlayer = currentPlayer;
             _flushing = true;
-            new Thread(Flush) { IsBackground = true }.Start(b);
+            new Thread(Flush) { IsBackground = true }.Start(args);
         }
 
         // aspetta fuori dal thread della UI, poi pulisce il tavolo
         private void Flush(object o)
         {
-            barb b = (barb)o;
-            Thread.Sleep(b.seconds * 1000);
+            FlushArgs args = (FlushArgs)o;
+            Thread.Sleep(args.seconds * 1000);
             BeginInvoke((Action)(() =>
             {
                 foreach (var box in _onTable)
                     box.Card = null;
-                lblPrende.Text = "Ha preso: " + _nicks[b.cupla];
+                lblPrende.Text = "Ha preso: " + _nicks[args.currentPlayer];
                 _flushing = false;
             }));
         }

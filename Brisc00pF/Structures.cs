@@ -6,8 +6,8 @@ namespace Brisc00pF {
 	/// <summary>
 	/// A struct, so assignment copies it and fields default to zero.
 	/// </summary>
-	internal struct barb {
+	internal struct FlushArgs {
 		public int seconds;
-		public int cupla;
+		public int currentPlayer;
 	}
 }
