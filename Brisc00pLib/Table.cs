@@ -28,7 +28,7 @@ namespace Brisc00pLib
 
         private int _inThisTurn = 0;        // <= quante sn state giocate 
 
-        private int _fistToPlay = 0;
+        private int _winningOne = 0;
 
         private Card _brisc00la;
 
@@ -146,7 +146,7 @@ namespace Brisc00pLib
             {
                 if (((ICommunicationObject)i).State == CommunicationState.Opened)
                 {
-                    i.AddCard(c, whoPlayedThis, CalculatePoints(),_currentTurn, _fistToPlay);
+                    i.AddCard(c, whoPlayedThis, CalculatePoints(),_currentTurn, _winningOne);
                 }
             }
         }
@@ -195,13 +195,13 @@ namespace Brisc00pLib
 
             if (_inThisTurn == 0)
             {
-                _fistToPlay = _currentPlayer;
+                _winningOne = _currentPlayer;
                 ++_currentTurn;
             }
             else
             {
-                if (IsBetter(_cardsOn[_fistToPlay], c))
-                    _fistToPlay = _currentPlayer;
+                if (IsBetter(_cardsOn[_winningOne], c))
+                    _winningOne = _currentPlayer;
             }
 
             ++_inThisTurn;
@@ -212,10 +212,10 @@ namespace Brisc00pLib
 
             if(_inThisTurn == 4)
             {
-                Team winningTeam = GetTeam(_clients[_fistToPlay]);
+                Team winningTeam = GetTeam(_clients[_winningOne]);
                 winningTeam.Points += CalculatePoints();
                 _inThisTurn = 0;
-                _currentPlayer = _fistToPlay;
+                _currentPlayer = _winningOne;
                 _cardsOn = new Card[4];
                 FlushCards(_currentPlayer);
 
@@ -339,7 +339,7 @@ namespace Brisc00pLib
             Console.WriteLine("Resetting......");
 
             _currentPlayer = 0;
-            _fistToPlay = 0;
+            _winningOne = 0;
             _reset = true;
             _clients.Clear();
             InstantiateTeams();
