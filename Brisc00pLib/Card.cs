@@ -15,7 +15,7 @@ namespace Brisc00pLib
         {
             get
             {
-                return _punti[(int)_numero];
+                return _punti[_numero];
             }
         }
 
